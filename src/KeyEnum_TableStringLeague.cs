@@ -1,0 +1,26 @@
+namespace ZaltaRix.SoccerKingLeague.Common
+{
+public enum KeyEnum_TableStringLeague {
+/// <summary>
+/// Zero is the default and marks an unset key.
+/// </summary>
+INVALID = 0,
+STRING_NAME_LEAGUE_001 = 1294,
+STRING_NAME_LEAGUE_002 = 1295,
+STRING_NAME_LEAGUE_003 = 1296,
+STRING_NAME_LEAGUE_004 = 1297,
+STRING_NAME_LEAGUE_005 = 1298,
+/// <summary>
+/// The unlock entries start at league 002, so league 001 has no unlock string.
+/// </summary>
+STRING_NAME_UNLOCK_LEAGUE_002 = 2296,
+STRING_NAME_UNLOCK_LEAGUE_003 = 2297,
+STRING_NAME_UNLOCK_LEAGUE_004 = 2298,
+STRING_NAME_UNLOCK_LEAGUE_005 = 2299,
+STRING_TOOLTIP_LEAGUE_001 = 1359,
+STRING_TOOLTIP_LEAGUE_002 = 1360,
+STRING_TOOLTIP_LEAGUE_003 = 1361,
+STRING_TOOLTIP_LEAGUE_004 = 1362,
+STRING_TOOLTIP_LEAGUE_005 = 1363,
+}
+}

@@ -1,0 +1,35 @@
+namespace ZaltaRix.SoccerKingLeague.Common
+{
+public enum KeyEnum_TableStringLoading {
+/// <summary>
+/// Zero is the default and marks an unset key.
+/// </summary>
+INVALID = 0,
+STRING_LOADING_SHORT01 = 2458,
+STRING_LOADING_SHORT02 = 2459,
+STRING_LOADING_SHORT03 = 2460,
+STRING_LOADING_SHORT04 = 2461,
+STRING_LOADING_SHORT05 = 2462,
+STRING_LOADING_SHORT06 = 2463,
+/// <summary>
+/// The short tips jump from 2463 to 2662, so SHORT01 to SHORT08 do not form a contiguous range of
+/// keys.
+/// </summary>
+STRING_LOADING_SHORT07 = 2662,
+STRING_LOADING_SHORT08 = 2663,
+STRING_LOADING_LONG01 = 2464,
+STRING_LOADING_LONG02 = 2465,
+STRING_LOADING_LONG03 = 2466,
+/// <summary>
+/// The long tips jump from 2466 to 2568 here.
+/// </summary>
+STRING_LOADING_LONG04 = 2568,
+STRING_LOADING_LONG05 = 2569,
+STRING_LOADING_LONG06 = 2570,
+STRING_LOADING_LONG07 = 2571,
+STRING_LOADING_LONG08 = 2572,
+STRING_LOADING_LONG09 = 2573,
+STRING_LOADING_LONG10 = 2574,
+STRING_LOADING_LONG11 = 2575,
+}
+}

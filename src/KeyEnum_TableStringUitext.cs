@@ -1,0 +1,252 @@
+namespace ZaltaRix.SoccerKingLeague.Common
+{
+    /// <summary>
+    /// Each member's number is the row key in the UI text table, so a member must never be
+    /// renumbered once rows point at it. Declaration order is not numeric order. For example,
+    /// TEXT_DISPLAY_COMMENT_WHEN_AP_CHARGE_COMPLETED2 = 2229 sits between 2142 and 2143, and the
+    /// numbering has gaps, so a new key needs a fresh number checked against the whole list. C#
+    /// accepts two members with the same value, so a reused number would quietly make two names
+    /// fetch the same row, and ToString on that value could return either name.
+    /// </summary>
+    public enum KeyEnum_TableStringUitext
+    {
+        /// <summary>
+        /// Zero is default for this enum, so an unset field or a failed Enum.Parse fallback lands
+        /// here rather than on a real text row.
+        /// </summary>
+        INVALID = 0
+        , TEXT_BUYING = 2124
+        , TEXT_REMOVAL = 2125
+        , TEXT_HP = 2126
+        , TEXT_SHOOTING_POWER = 2127
+        , TEXT_MOVING_SPEED = 2128
+        , TEXT_HIGHEST_CLEAR_RECORD = 2129
+        , TEXT_BUYING_ENERGY = 2130
+        , TEXT_BUYING_CASH = 2131
+        , TEXT_TRAINER_NAME_LEVELUP = 2132
+        , TEXT_COUNT_AND_BUYING = 2133
+        , TEXT_STAGE_WINNING_CONDITION = 2134
+        , TEXT_STAGE_LIMIT_TIME = 2135
+        , TEXT_ASK_BUYING_ENERGY = 2136
+        , TEXT_USING_COIN = 2137
+        , TEXT_USING_CASH = 2138
+        , TEXT_ASK_BUYING_CASH = 2139
+        , TEXT_COMPLETED_COIN_EXCHANGE = 2140
+        , TEXT_NOTIFICATION_AP_CHARGE_COMPLETED = 2141
+        , TEXT_DISPLAY_COMMENT_WHEN_AP_CHARGE_COMPLETED = 2142
+        , TEXT_DISPLAY_COMMENT_WHEN_AP_CHARGE_COMPLETED2 = 2229
+        , TEXT_NOTIFICATION_ENCOURAGE_TRY_GAME = 2143
+        , TEXT_DISPLAY_COMMENT_WHEN_ENCOURAGE_TRY_GAME = 2144
+        , TEXT_DISPLAY_COMMENT_WHEN_ENCOURAGE_TRY_GAME2 = 2230
+        , TEXT_LEADERBOARD = 2145
+        , TEXT_ACHIEVE = 2146
+        , TEXT_MAILBOX = 2147
+        , TEXT_SETTING = 2148
+        , TEXT_TRAINER = 2149
+        , TEXT_TEAMDOCTOR = 2150
+        , TEXT_PLAYER = 2151
+        , TEXT_MSG_SCOUT_TRAINER = 2152
+        , TEXT_MSG_SCOUT_TEAMDOCTOR = 2153
+        , TEXT_ENTER_LEAGUEGAME = 2154
+        , TEXT_ENTER_MISSION = 2155
+        , TEXT_GAMEREADY = 2156
+        , TEXT_ONTHEANVIL = 2157
+        , TEXT_JOIN_GAME = 2158
+        , TEXT_CATCHPHRASE_FOR_CHALLENGE_LEAGUE = 2159
+        , TEXT_TOTAL_BEST_SCORE = 2160
+        , TEXT_CONFIRM = 2161
+        , TEXT_CANCEL = 2162
+        , TEXT_ENTER_TEAM = 2163
+        , TEXT_CLEAR_RANK = 2164
+        , TEXT_USER_HIGH_SCORE = 2165
+
+        , TEXT_TEAM_IN_ENG = 2166
+
+        , TEXT_BUY_ITEM = 2167
+        , TEXT_GAMESTART = 2168
+        , TEXT_GET_STAR = 2169
+        , TEXT_GET_COIN = 2170
+
+        , TEXT_PASS = 2171
+        , TEXT_ATTACK = 2172
+        , TEXT_GOAL = 2173
+        , TEXT_ULTRASHOOT = 2174
+
+        , TEXT_PLAY_POINT_EARNED = 2175
+        , TEXT_TIME_BONUS = 2176
+        , TEXT_NO_MISS_BONUS = 2177
+        , TEXT_PERFECT_SHOOT_BONUS = 2178
+        , TEXT_POINT_SUM_FINAL = 2179
+        , TEXT_REWARD_EARNED = 2180
+        , TEXT_HONOR_POINT = 2181
+        , TEXT_MAIN_SCREEN = 2182
+        , TEXT_CONTINUE = 2183
+        , TEXT_RETRY = 2184
+        , TEXT_MISSION_TARGET = 2185
+        , TEXT_SUCCESS_BONUS = 2186
+        , TEXT_MSG_NO_MESSAGE_IN_MAILBOX = 2187
+        , TEXT_PAUSE_GAME = 2188
+        , TEXT_EXIT = 2189
+        , TEXT_ADDITIONAL_RULE = 2190
+        , TEXT_PLAYER_MANAGEMENT = 2191
+        , TEXT_MAIN_MATCH = 2192
+        , TEXT_SUBMATCH = 2193
+        , TEXT_MISSION = 2194
+        , TEXT_SELECT_LEAGUE = 2195
+        , TEXT_SELECT_STAGE = 2196
+        , TEXT_OPTION = 2197
+        , TEXT_PLAY_MUSIC = 2198
+        , TEXT_PLAY_EFFECT_SOUND = 2199
+        , TEXT_SETTING_NOTIFICATION = 2200
+        , TEXT_SETTING_VIBRATION = 2201
+        , TEXT_SINGOUT_IN_ENG = 2202
+        , TEXT_SHOP = 2203
+        , TEXT_ENERGY = 2204
+        , TEXT_COIN = 2205
+        , TEXT_MSG_ASKING_SHOW_AD = 2206
+        , TEXT_REJECT = 2207, TEXT_LOOK_AD_WITH_PLAY_MARK = 2208
+        , TEXT_ON_JOINING_TEAM = 2209
+        , TEXT_CATCHPHRASE_SHOW_AD_IF_USE = 2277
+        , TEXT_MSG_SUGGEST_BUY_ITEM = 2211
+        , TEXT_BUYING_SOMEONE_WITH_NAME = 2212
+        , TEXT_MSG_ASK_BUYING_PLAYER_WITH_COIN = 2213
+        , TEXT_MSG_ASK_BUYING_PLAYER_WITH_CASH = 2214, TEXT_MSG_ASK_SEEING_AD_AND_USING_STAFF = 2215
+        , TEXT_SEE_ADS = 2216
+        , TEXT_SUCCESS_BUYING_SOMEONE = 2217, TEXT_MSG_SUCCESS_BUYING_PLAYER = 2278
+        , TEXT_MSG_SUCCESS_BUYING_TEAMDOCTOR = 2279
+        , TEXT_MSG_UNABLE_BUYING_AS_DISCONNECTED_GOOGLE_PLAY = 2219
+        , TEXT_MSG_UNABLE_BUYING_AS_DISCONNECTED_INAPP_BILLING = 2220
+
+        , TEXT_MSG_UNABLE_SHOW_AD_AS_NO_STACKED_ADS = 2221
+        , TEXT_MSG_UNLOCK_CONDITION = 2222
+        , TEXT_MSG_COIN_SHORTAGE = 2223
+        , TEXT_STAGE_TYPE_AND_NORMAL_STAGE_TYPE = 2224
+        , TEXT_SUCCESS_BUYING_ENERGY = 2225
+        , TEXT_MSG_COMPLETE_BUYING_ENERGY = 2226
+        , TEXT_SUCCESS_BUYING_COIN = 2227
+        , TEXT_MSG_COMPLETE_BUYING_COIN = 2228
+        , TEXT_MSG_ENERGY_FULL = 2266,
+        /// <summary>
+        /// From here the comma moves to the end of each line instead of the start. Either style
+        /// compiles, but a member added between two lines still needs exactly one comma separating
+        /// it from its neighbours.
+        /// </summary>
+        TEXT_ASK_BUYING_COIN = 2267,
+        /// <summary>
+        /// Main and sub position keys run in sequence, 2268 to 2270, together with the matching
+        /// removal text.
+        /// </summary>
+        TEXT_LOCATE_MAIN_POS = 2268,
+        TEXT_LOCATE_SUB_POS = 2269,
+        TEXT_REMOVE_FROM_SUB_POS = 2270,
+        TEXT_EARNING_COUNT = 2271,
+        /// <summary>
+        /// The general energy shortage and how-to pair is 2272 and 2273. The mission-specific pair
+        /// is 2274 and 2275. Keep each message next to its hint when adding variants.
+        /// </summary>
+        TEXT_MSG_ENERGY_NOT_ENOUGH = 2272,
+        TEXT_MSG_HOW_TO_GET_ENERGY = 2273,
+        TEXT_MSG_ENERGY_FOR_MISSION_NOT_ENOUGH = 2274,
+        TEXT_MSG_HOW_TO_GET_ENERGY_FOR_MISSION = 2275,
+        /// <summary>
+        /// Several members after 2332 further down have no explicit number and take the previous
+        /// value plus one. TEXT_MSG_ASK_MOVE_TO_SHOP_FOR_COIN is 2333, and the next five run up to
+        /// TEXT_MSG_ON_RESTORE at 2338. Inserting or reordering any member in that run without
+        /// giving it a number shifts every key after it onto a different table row.
+        /// TEXT_TITLE_LEASE_PLAYER restarts explicitly at 2434, so the shift stops there.
+        /// </summary>
+        TEXT_GET_SOMETHING = 2276, TEXT_REWARD_COIN = 2282
+        , TEXT_MSG_REWARD_COIN = 2283
+        , TEXT_LEASE_TEAM_DOCTOR = 2284, TEXT_MSG_NO_PLAYER_CHANGE_IN_CURRENT_STAGE = 2285
+        , TEXT_MSG_NO_SUBPLAYER_AVALABLE = 2286, TEXT_CLEAR_STAGE_ENG = 2287
+        , TEXT_CHALLENGE_STAGE_ENG = 2288, TEXT_MSG_UNLOCK_LEAGUE = 2289
+        , TEXT_MSG_UNLOCK_CUSTOM_MISSION = 2290, TEXT_MSG_UNLOCK_PLAYER = 2291
+        , TEXT_LINK_TO_GOOGLE = 2292, TEXT_RECOVER_SAVE_DATA = 2293, TEXT_FIRST_SALE_FOR_FIRST_BUYING = 2294
+        , TEXT_GOOGLE_LOGIN = 2295
+        , TEXT_MSG_ASKING_APP_QUIT = 2300
+        , TEXT_SELECT_AUTOSAVE = 2301
+        , TEXT_MSG_SELECT_AUTOSAVE_FILE = 2302, TEXT_CLOSE = 2303
+        , TEXT_MSG_COMPLETE_REWRITE_AUTOSAVE = 2304
+        , TEXT_MSG_ASK_RECOVER_AUTOSAVE = 2305, TEXT_MSG_ASK_RECOVER_AUTOSAVE_2 = 2306
+        , TEXT_MSG_ASK_SAVE_TO_GOOGLE = 2307, TEXT_MSG_ASK_SAVE_TO_GOOGLE_2 = 2308
+        , TEXT_MSG_COMPLET_SAVE = 2309, TEXT_MSG_ASK_AUTO_RECOVER = 2310, TEXT_MSG_ASK_AUTO_RECOVER_2 = 2311, TEXT_MSG_NOW_SAVING = 2330
+        , TEXT_MOVE_TO_SHOP = 2331, TEXT_MSG_COIN_SHORTAGE_TO_ENERGY = 2332, TEXT_MSG_ASK_MOVE_TO_SHOP_FOR_COIN
+        , TEXT_MSG_CANNOT_BUYING_FOR_COIN_SHORTAGE
+        , TEXT_MSG_CANNOT_BUYING_FOR_SUB_CHARACTER
+        , TEXT_MSG_ON_SAVING
+        , TEXT_MSG_PAUSE_GAME
+        , TEXT_MSG_ON_RESTORE
+        , TEXT_TITLE_LEASE_PLAYER = 2434
+        , TEXT_MSG_LEASE_PLAYER = 2435
+        , TEXT_LEASE_PLAYER = 2436
+        , TEXT_TITLE_SUCCESS_LEASE_PLAYER = 2437
+        , TEXT_MSG_SUCCESS_LEASE_PLAYER_CONTEXT = 2438
+        , TEXT_PLAYABLE_GAME_COUNT_FOR_LEASE_PLAYER = 2439
+        , TEXT_END_LEASE_PLAYER = 2440
+        , TEXT_END_LEASE_PLAYER_DESCRIPTION = 2441
+        , TEXT_MSG_COIN_SHORTAGE_FOR_START_GAME_WITH_ITEM = 2442
+        , TEXT_MSG_COIN_SHORTAGE_FOR_START_GAME_WITH_ITEM_2 = 2443
+        , TEXT_MSG_NEW_VERSION_RELEASED = 2444
+        , TEXT_MISSION_TICKET = 2445
+        , TEXT_GO_MAILBOX = 2446
+        , TEXT_CHECK_MAILBOX = 2447
+        , TEXT_LEAGUE_REWARD = 2448
+        , TEXT_GM_NAME = 2449
+        , Text_SAVE_DATA = 2454
+        , TEXT_MSG_UNABLE_SAVE_DATA_AS_DISCONNECTED_GOOGLE_PLAY = 2455
+        , TEXT_MSG_UNABLE_RECOVER_DATA_AS_DISCONNECTED_GOOGLE_PLAY = 2456
+        , TEXT_MSG_DISABLE_TO_CANCEL_ITEM = 2566
+        , TEXT_GO_TO_SHOP = 2567
+        , TEXT_LOGIN_REWARD_SIGNAL = 2605
+        , TEXT_LOGIN_REWARD_MAIL = 2606
+        , TEXT_MISSION_REWARD_NAME = 2607
+        , TEXT_MISSION_REMAIN_TIME = 2608
+        , TEXT_MISSION_REWARD_TEXT = 2609
+        , TEXT_EASY_MISSION_NAME = 2610
+        , TEXT_NORMAL_MISSION_NAME = 2611
+        , TEXT_HARD_MISSION_NAME = 2612
+        , TEXT_EASY_MISSION_COMPLETE = 2613
+        , TEXT_NORMAL_MISSION_COMPLETE = 2614
+        , TEXT_HARD_MISSION_COMPLETE = 2615
+        , TEXT_MISSION_REWARD_OK = 2616
+        , TEXT_MISSION_WIN_REWARD = 2617
+        , TEXT_CLEAR = 2622
+        , TEXT_NOT_CLEAR = 2623
+        , TEXT_TO_NEXT_MISSION = 2624
+        , TEXT_LOW_GRADE = 2625
+        , TEXT_MIDEUM_GRADE = 2626
+        , TEXT_HIGH_GRADE = 2627
+        , TEXT_RESULT_NODAMAGE_001 = 2644
+        , TEXT_RESULT_NODAMAGE_002 = 2645
+        , TEXT_RESULT_NODAMAGE_003 = 2646
+        , TEXT_RESULT_NODAMAGE_004 = 2647
+        , TEXT_RESULT_NODAMAGE_005 = 2648
+        , TEXT_RESULT_NODAMAGE_006 = 2649
+        , TEXT_NO_BONUS = 2650
+        , TEXT_MSG_TEAM_DOCTOR_BUFF_DESCRIPTION = 2651
+        , TEXT_NETWORK_ERROR = 2652
+        , TEXT_MSG_ALREADY_USED_COUPON_INPUT = 2653
+        , TEXT_MSG_INVALID_COUPON_INPUT = 2654
+        , TEXT_MSG_WRONG_COUPON_NUMBER = 2655
+        , TEXT_ENERGY_REWARD = 2656
+        , TEXT_PLAYER_REWARD = 2657
+        , TEXT_ITEM_REWARD = 2658
+        , TEXT_MSG_RECEIVED_COUPON_REWARD = 2659
+        , TEXT_INPUT_COUPON = 2660
+        , TEXT_MSG_INPUT_COUPON_NUMBER = 2661
+        , TEXT_MSG_CLEARED_LEAGUE_DEBUFF = 2665
+        , TEXT_COUPON_REWARD = 2666
+        , TEXT_GO_TO_BUY_PLAYER = 2667
+        , TEXT_MSG_FAILED_REWRITE_AUTOSAVE = 2668
+        , TEXT_MSG_FAILED_SAVE = 2669
+        , TEXT_PACKAGE = 2683
+        , TEXT_MSG_SUCCESS_ON_BUYING_SHOP_PACKAGE = 2684
+        , TEXT_MSG_DISABLE_TO_BUY_PACKAGE_FOR_PLAYER_ALREADY_POSSESSED = 2685
+        , TEXT_TEAMDOCTOR_FREE_USE = 2686
+        , TEXT_MSG_SUCCESS_BUYING_FREE_USE_TEAM_DOCTOR_TICKET = 2687
+        , TEXT_TITLE_WARNING_ALREADY_USING_TEAM_DOCTOR_FREE = 2688
+        , TEXT_MSG_WARNING_TO_BUY_PACKAGE_WHEN_ALREADY_FREE_TEAM_DOCCTOR = 2689
+        ,TEXT_ON_POSSESSION = 2690
+        ,TEXT_MSG_ASKING_BUYING_SOMETHING = 2691
+    }
+}
