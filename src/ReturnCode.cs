@@ -1,4 +1,3 @@
-using ZaltaRix.Shared.Common;
 
 namespace ZaltaRix.SoccerKingLeague.Common
 {
