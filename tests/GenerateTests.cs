@@ -38,14 +38,17 @@ namespace Common.Tests
 		[Fact]
 		public void ClientBundleHoldsHashLengthAndCompressedTables()
 		{
+			string file_name = Path.Combine(dir.FullName, "tdb_struct.bytes");
+			File.WriteAllBytes(file_name, new byte[100000]);
 			byte[] hash;
 			byte[] compressed = store.GenerateTDB(out hash, dir, false);
-			byte[] bundle = File.ReadAllBytes(Path.Combine(dir.FullName, "tdb_struct.bytes"));
+			byte[] bundle = File.ReadAllBytes(file_name);
 			byte[] table_bytes = TdbTests.TableBytes(store);
 
 			Assert.Equal(SHA256.HashData(table_bytes), hash);
 			Assert.Equal(hash, bundle.Take(32));
-			Assert.Equal(bundle.Length - 36, BitConverter.ToInt32(bundle, 32));
+			Assert.Equal(36 + compressed.Length, bundle.Length);
+			Assert.Equal(compressed.Length, BitConverter.ToInt32(bundle, 32));
 			Assert.Equal(compressed, bundle.Skip(36));
 
 			byte[] decompressed = new byte[table_bytes.Length];
@@ -56,12 +59,15 @@ namespace Common.Tests
 		[Fact]
 		public void ServerBundleStartsWithTheGivenHash()
 		{
+			string file_name = Path.Combine(dir.FullName, "tdb_struct_server.bytes");
+			File.WriteAllBytes(file_name, new byte[100000]);
 			byte[] hash = Enumerable.Range(1, 32).Select(i => (byte)i).ToArray();
 			byte[] compressed = store.GenerateServerTDB(dir, hash);
-			byte[] bundle = File.ReadAllBytes(Path.Combine(dir.FullName, "tdb_struct_server.bytes"));
+			byte[] bundle = File.ReadAllBytes(file_name);
 
 			Assert.Equal(hash, bundle.Take(32));
-			Assert.Equal(bundle.Length - 36, BitConverter.ToInt32(bundle, 32));
+			Assert.Equal(36 + compressed.Length, bundle.Length);
+			Assert.Equal(compressed.Length, BitConverter.ToInt32(bundle, 32));
 			Assert.Equal(compressed, bundle.Skip(36));
 		}
 

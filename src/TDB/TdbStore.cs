@@ -207,7 +207,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
 			}
 
             // Write Binary Data
-            using (BinaryWriter table_bin_writer = new BinaryWriter(new FileInfo(Path.Combine(di.FullName, "tdb_struct.bytes")).OpenWrite()))
+            using (BinaryWriter table_bin_writer = new BinaryWriter(new FileInfo(Path.Combine(di.FullName, "tdb_struct.bytes")).Create()))
             {
                 // Compress Binary Data
                 byte[] bytes_compressed = LibLZF.CLZF2.Compress(bytes_origin);
@@ -245,7 +245,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
             byte[] bytes_origin = table_bin.ToArray();
 
             // Write Binary Data
-			using (BinaryWriter table_bin_writer = new BinaryWriter(new FileInfo(Path.Combine(di.FullName, "tdb_struct_server.bytes")).OpenWrite()))
+			using (BinaryWriter table_bin_writer = new BinaryWriter(new FileInfo(Path.Combine(di.FullName, "tdb_struct_server.bytes")).Create()))
             {
                 // Compress Binary Data
                 byte[] bytes_compressed = LibLZF.CLZF2.Compress(bytes_origin);
