@@ -21,13 +21,12 @@ namespace ZaltaRix.SoccerKingLeague.Common
 
 		/// <summary>
 		/// 통신시 사용하는 Asymmetric RSA BCD Key  size .
-		/// 0.25 baseline 에서 사용하도록 규정된 과거 리슨서버로 부터 계승함.  ( 0.25 baseline 의 rsa key size  참조. )
+		/// 512 bit 키는 인수분해로 풀릴 수 있으므로 2048 bit 를 사용한다.
 		/// </summary>
-		public const Int32 RSA_KEYSIZE = 512;
+		public const Int32 RSA_KEYSIZE = 2048;
 
 		/// <summary>
 		/// 통신시 사용하는 Symmetric  AES Key size .
-		///  RSA_KEYSIZE/4 와 같다.
 		/// </summary>
 		public const Int32 AES_KEYSIZE = 128;
 
