@@ -39,7 +39,7 @@ namespace ZaltaRix.SoccerKingLeague.Common
 		public const Double SESSION_EXPIRE_PERIOD_SEC = 2 * 24 * 60 * 60; //48시간
 
         /// <summary>
-        /// MD5값의 크기는 32이다.
+        /// SHA-256 값의 크기는 32 바이트이다.
         /// </summary>
         public const Int32 TABLE_BIN_HASH_LENGTH = 32;
 	}

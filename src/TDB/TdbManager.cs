@@ -83,7 +83,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
 					{
 						int key = reader.ReadInt32();
 						// Key zero is refused because the generated key enums use zero as INVALID.
-						if (key == 0)
+						if (key == DefaultValue.INVALID_KEY_VALUE)
 						{
 							throw new ApplicationException("KEY IS ZERO");
 						}

@@ -201,7 +201,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
 			// The hash covers the uncompressed bytes, so it changes only when table content
 			// changes, not when compression output changes.
 			hash_bytes = hashMgr.ComputeHash(bytes_origin);
-			if (hash_bytes.Length != 32)
+			if (hash_bytes.Length != DefaultValue.TABLE_BIN_HASH_LENGTH)
 			{
 				throw new InvalidDataException();
 			}
@@ -386,7 +386,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
                     for (int row = 0; row < rows; ++row)
                     {
                         int key = reader.ReadInt32();
-                        if (key == 0)
+                        if (key == DefaultValue.INVALID_KEY_VALUE)
                         {
                             throw new ApplicationException("KEY IS ZERO");
                         }
