@@ -192,7 +192,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
             // make binary datas from class table
             MemoryStream table_bin = new MemoryStream();
             BuildClassBinary(table_bin);
-            int origin_size = 0;
+            int compressed_size = 0;
             
             byte[] bytes_origin = table_bin.ToArray();
 
@@ -217,10 +217,8 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
                 table_bin_writer.Write(hash_bytes, 0, hash_bytes.Length);
 
                 // write compress data
-                origin_size = bytes_compressed.Length;
-                // This stores the compressed length, not the uncompressed size the variable name
-                // suggests.
-                table_bin_writer.Write(origin_size);
+                compressed_size = bytes_compressed.Length;
+                table_bin_writer.Write(compressed_size);
                 table_bin_writer.Write(bytes_compressed, 0 , bytes_compressed.Length);
                 table_bin_writer.Close();
 
@@ -240,7 +238,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
             // make binary datas from class table
             MemoryStream table_bin = new MemoryStream();
             BuildClassBinary(table_bin, true);
-            int origin_size = 0;
+            int compressed_size = 0;
 
             byte[] bytes_origin = table_bin.ToArray();
 
@@ -254,8 +252,8 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
                 table_bin_writer.Write(hash_bytes, 0, hash_bytes.Length);
 
                 // write compress data
-                origin_size = bytes_compressed.Length;
-                table_bin_writer.Write(origin_size);
+                compressed_size = bytes_compressed.Length;
+                table_bin_writer.Write(compressed_size);
                 table_bin_writer.Write(bytes_compressed, 0 , bytes_compressed.Length);
                 table_bin_writer.Close();
 
