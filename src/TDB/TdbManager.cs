@@ -102,7 +102,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
 					Type class_type = Type.GetType(table_class_full_name);
 
 					Type generic_type = typeof(TableProxy<>);
-					Type[] generic_type_array = { Type.GetType(table_class_full_name) };
+					Type[] generic_type_array = { class_type };
 					Type constructed_class_type = generic_type.MakeGenericType(generic_type_array);
 
 					object instance = Activator.CreateInstance(constructed_class_type, bin_dictionary, is_test_mode);

@@ -403,7 +403,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
                     if (class_type != null)
                     {
                         System.Type generic_type = typeof(TableProxy<>);
-                        System.Type[] generic_type_array = { System.Type.GetType(table_class_full_name) };
+                        System.Type[] generic_type_array = { class_type };
                         Type constructed_class_type = generic_type.MakeGenericType(generic_type_array);
                         object instance = Activator.CreateInstance(constructed_class_type, bin_dictionary, is_test_mode);
                         System.Reflection.MethodInfo method = instance.GetType().GetMethod("ToDictionary");
