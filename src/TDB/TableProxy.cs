@@ -29,7 +29,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
 		public TableProxy(Dictionary<Int32, Byte[]> table_bin_dic, Boolean is_test_mode)
 		{
 			//TestMode의 경우 우선 모두 파싱하고, 
-			//파싱된 부분에 대해서 parshed_table 에 담아서 속도를 높이도록 한다.
+			//파싱된 부분에 대해서 _table_parsed 에 담아서 속도를 높이도록 한다.
 
 			this._table_bin_dic = table_bin_dic;
 			// The type name is kept only for the test-mode log line.
