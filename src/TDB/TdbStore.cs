@@ -287,12 +287,7 @@ namespace ZaltaRix.SoccerKingLeague.Common.TDB
 				{
 					if (string.IsNullOrEmpty(kp.Value) == false)
 					{
-						Struct_KeyTable st = new Struct_KeyTable()
-						{
-							Key = kp.Key,
-							Value = kp.Value,
-						};
-						write_file.WriteLine(string.Format("\t\t{0} = {1},", st.Value, st.Key));
+						write_file.WriteLine(string.Format("\t\t{0} = {1},", kp.Value, kp.Key));
 					}
 				}
 				// LAST_UNIQUE_KEY is one past the last issued key, e.g. 1000 when the last key is
